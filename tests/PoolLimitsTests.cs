@@ -1,0 +1,14 @@
+using System;
+using Xunit;
+
+namespace Giraffe.ViewEngine
+{
+    public class PoolLimitsTests
+    {
+        [Fact]
+        public void MaximumLifetimeIsTenMinutes()
+        {
+            Assert.Equal(TimeSpan.FromMinutes(10.0), PoolLimits.MaximumLifetime);
+        }
+    }
+}
