@@ -14,7 +14,7 @@ namespace PoolConfiguration
         /// </summary>
         static PoolSettings()
         {
-            DefaultMaximumLifetime = System.TimeSpan.FromMinutes(10.0);
+            DefaultMaximumLifetime = TimeSpan.FromMinutes(10.0);
         }
     }
 }
